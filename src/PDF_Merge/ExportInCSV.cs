@@ -1,0 +1,64 @@
+using System;
+using System.Data;
+using System.IO;
+
+
+namespace PDF_Merge
+{
+    class ExportInCsv
+    {
+        static log4net.ILog
+          m_objLogFile;
+
+        ///<summary>
+        /// Conversion of Data table to CSV file
+        ///</summary>
+        public static void CreateCSVfile(DataTable dtable, string strFilePath, bool append)
+        {
+            string m_strMethodName = "CreateCSVfile";
+            try
+            {
+                m_objLogFile = log4net.LogManager.GetLogger("ExportInCsv");
+                string m_strUnAuthorized;
+                StreamWriter myWriter = new StreamWriter(strFilePath, append);
+                //write the column names
+                int iColCount = dtable.Columns.Count;
+
+                for (int i = 0; i < iColCount; i++)
+                {
+                    myWriter.Write(dtable.Columns[i]);
+                    if (i < iColCount - 1)
+                    {
+                        myWriter.Write(",");
+                    }
+                }
+                //render new line
+                myWriter.Write(myWriter.NewLine);
+                //render rows
+                foreach (DataRow drow in dtable.Rows)
+                {
+                    for (int iRow = 0; iRow < iColCount; iRow++)
+                    {
+                        if (!Convert.IsDBNull(drow[iRow]))
+                        {
+                            m_strUnAuthorized = drow[iRow].ToString();
+                            m_strUnAuthorized = m_strUnAuthorized.Replace(",", "_");
+                            myWriter.Write(m_strUnAuthorized);
+                        }
+                        if (iRow < iColCount - 1)
+                        {
+                            myWriter.Write(",");
+                        }
+                    }
+                    myWriter.Write(myWriter.NewLine);
+                }
+                myWriter.Close();
+            }
+            catch (Exception exx)
+            {
+                m_objLogFile.Error("Function Name" + m_strMethodName + exx.ToString());
+            }
+
+        }
+    }
+}
