@@ -65,6 +65,18 @@ namespace PDF_Merge
         internal static bool RemoveAllbtnClicked = false;
 
         internal static string FileCountInGrid = "";
+
+        public static string l_terabyteTempExtractPath = string.Empty;
+        public static bool l_patientNameScraping = false;
+        public static bool l_patientAccountScraping = false;
+        public static bool l_documentTypeScraping = false;
+        public static bool l_patientDateOfBirthScraping = false;
+        public static bool l_reportDateScraping = false;
+        public static string l_scrapingSearchKeywordText = string.Empty;
+        public static bool l_templateNameScraping = false;
+        public static bool l_updateTerabyte = false;
+        public static string l_gridDisplayTerabyteHeader = string.Empty;
+        public static int PageCount = 0;
        
         ///<summary>
         /// Encrypt Section of config file

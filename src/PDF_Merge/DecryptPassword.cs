@@ -24,6 +24,7 @@ namespace PDF_Merge
                  m_objLogFile = log4net.LogManager.GetLogger("DecryptPassword");
                 InitializeComponent();
 
+                m_objClassResourceManager = new ClassResourceManager("PDF_Merge", System.Reflection.Assembly.GetExecutingAssembly());
                 m_dictShortcutKeys = m_objClassResourceManager.m_dictShortcutKeys;
             }
             catch (Exception exx)

@@ -8,9 +8,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using iTextSharp.text.pdf;
 using ExportModule;
-using PDF_Merge.Properties;
-using SYSLocalLibrary;
-using Aspose.Pdf;
 using Image = iTextSharp.text.Image;
 using Rectangle = iTextSharp.text.Rectangle;
 using System.Drawing;
@@ -3009,7 +3006,7 @@ namespace PDF_Merge
             PdfReader reader = null;
             string filename = "";
             string filenameConvention = "";
-            PRStream prstream = null;
+            PrStream prstream = null;
             bool Rertflag = IsProtected(p_strSourcepath);
             if (Rertflag)
             {
@@ -3028,11 +3025,11 @@ namespace PDF_Merge
             {
                 cat = reader.Catalog;
 
-                namedict = (PdfDictionary)PdfReader.GetPdfObject(cat.Get(PdfName.NAMES));
+                namedict = (PdfDictionary)PdfReader.GetPdfObject(cat.Get(PdfName.Names));
 
                 if (namedict != null)
                 {
-                    filedict = (PdfDictionary)PdfReader.GetPdfObject(namedict.Get(PdfName.EMBEDDEDFILES));
+                    filedict = (PdfDictionary)PdfReader.GetPdfObject(namedict.Get(PdfName.Embeddedfiles));
 
                     if (filedict != null)
                     {
@@ -3040,7 +3037,7 @@ namespace PDF_Merge
                         {
                             Directory.CreateDirectory(p_AttachmentSavepath);
                         }
-                        PdfArray embeddedfilenames = filedict.GetAsArray(PdfName.NAMES);
+                        PdfArray embeddedfilenames = filedict.GetAsArray(PdfName.Names);
 
                         try
                         {
@@ -3057,7 +3054,7 @@ namespace PDF_Merge
 
                                     foreach (PdfName key in refdict.Keys)
                                     {
-                                        prstream = (PRStream)PdfReader.GetPdfObject(refdict.GetAsIndirectObject(key));
+                                        prstream = (PrStream)PdfReader.GetPdfObject(refdict.GetAsIndirectObject(key));
                                         filenameConvention = "";
                                         filename = "";
 

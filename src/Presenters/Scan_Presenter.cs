@@ -5,9 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using SysFramework.Data;
 using SysFramework.Tools;
-using SYSLocalLibrary;
 using System.Linq;
 using System.ComponentModel;
 #endregion

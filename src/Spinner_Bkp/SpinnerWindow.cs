@@ -2,11 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SysFramework.CaptionBar;
-using SysFramework.Tools;
-using SysFramework.Tools.SysIndicator;
 using log4net;
-using ConvertTo.CommonTasks.MessageDialog;
 
 namespace PDF_Merge
 {

@@ -4,32 +4,14 @@ using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using Gerpla;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using SYSLocal;
-using SYSLocal.UPDATE;
-using SysLocal.ASPOSEDLL;
-using SysStorage;
-using TaskManagementHelper;
-using Domain_Management;
-using Page_Management;
-using IG_Control;
-using Export_Manager;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
-using Aspose.Pdf;
-using Aspose.Pdf.Text;
 using log4net;
-using SysFramework.Layout;
 using SysFramework.Tools;
-using SysFramework.Common;
 using System.IO.Compression;
-using SysFramework;
-using SYSLocal.Classes;
 using System.Security.Cryptography.X509Certificates;
-using SYSLocalLibrary;
-using SystemsDemo;
 using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
 using Encoding = System.Text.Encoding;
@@ -561,7 +543,7 @@ namespace PDF_Merge
 
             if (IsPasswordEmpty)
             {
-                this.BeginInvoke(new Action(HideLoadingDialog));
+                this.BeginInvoke(new Action(HideScanDialog));
                 DialogResult result = DialogResult.None;
                 result = SysUtil.ShowAlert(Common.COMPANY + " " + Common.ProductName, "You did not enter the password for the protected PDF file(s). Please enter the password or skip the files to proceed", Choice.YES_NO_CANCEL, IconType.Warning);
                 if (result == DialogResult.No)
@@ -606,7 +588,7 @@ namespace PDF_Merge
             }
             else
             {
-                this.BeginInvoke(new Action(HideWaitDialog));
+                this.BeginInvoke(new Action(HideScanDialog));
                 f_progressflag = true;
                 tabControl_split_merge.SelectedTab = tabPage_split_merge_pdf;
                 tableLayoutPanel_split.Visible = true;

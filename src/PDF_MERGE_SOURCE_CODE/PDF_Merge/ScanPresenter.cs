@@ -9,7 +9,6 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Aspose.Pdf;
-using Attachment = Aspose.Pdf.Annotations.Attachment;
 using Rectangle = iTextSharp.text.Rectangle;
 
 namespace PDF_Merge
@@ -197,7 +196,7 @@ namespace PDF_Merge
 
                             if (!AddedFolderMap.ContainsKey(strFilePath))
                             {
-                                AddedFolderMap.Add(strFilePath, p_folderPath.Substring(p_folderPath.LastIndexOf("\\")) + strFilePath.Substring(p_folderPath.Length));
+                                AddedFolderMap.Add(strFilePath, p_folderPath.Substring(p_folderPath.LastIndexOf(Path.DirectorySeparatorChar)) + strFilePath.Substring(p_folderPath.Length));
                             }
                         }
 
@@ -444,7 +443,56 @@ namespace PDF_Merge
             }
         }
 
+        /// <summary>
+        /// BindDataTable
+        /// 
+        /// Shows the run's files on the summary grid, the files not done marked as stopped
+        /// </summary>
+        /// <param name="p_objDataTable">the run's files with their status</param>
+        /// <param name="p_index">index of the file the run stopped at</param>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void BindDataTable(DataTable p_objDataTable, int p_index)
+        {
+            string strFunctionName = "BindDataTable";
+            try
+            {
+                foreach (DataRow objRow in p_objDataTable.Rows)
+                {
+                    string strStatus = objRow[2].ToString();
+                    if (strStatus == string.Empty || strStatus == Common.Inprogress)
+                    {
+                        objRow[2] = Common.Stopped;
+                    }
+                }
+                m_objScanPresenter.gv_showgrid.DataSource = p_objDataTable;
+                m_objScanPresenter.gv_showgrid.Refresh();
+            }
+            catch (Exception e)
+            {
+                m_objLogFile.Error("Function Name" + strFunctionName + e);
+            }
+        }
 
+        /// <summary>
+        /// ShowSucessMessage
+        /// 
+        /// Tells the user where the stopped run ended
+        /// </summary>
+        /// <param name="p_index">index of the file the run stopped at</param>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ShowSucessMessage(int p_index)
+        {
+            string strFunctionName = "ShowSucessMessage";
+            try
+            {
+                string p_strMsg = "The process has been stopped at file " + (p_index + 1) + " of " + m_objScanPresenter.gv_showgrid.Rows.Count + ".";
+                SysUtil.ShowAlert(Common.COMPANY + " " + Common.ProductName, p_strMsg, Choice.OK, IconType.Information);
+            }
+            catch (Exception e)
+            {
+                m_objLogFile.Error("Function Name" + strFunctionName + e);
+            }
+        }
     }
 
 }

@@ -11,8 +11,6 @@ using System.Windows.Forms;
 using log4net;
 using System.Security.Permissions;
 using System.Runtime.Remoting;
-using Aspose.Pdf.Operators;
-using Aspose.Pdf;
 using SysFramework.Tools;
 using System.Collections.Generic;
 namespace PDF_Merge
@@ -30,7 +28,7 @@ namespace PDF_Merge
         MergeProcess m_objMergeProcess = null;
         BackgroundWorker Process_BWorker;
         DataTable m_objDataTable = null;
-        static ILog m_objLogFile = null;
+        ILog m_objLogFile = null;
         MainForm _mainForm;
         string m_folderPath = null;
         static int iClickCount;
@@ -153,6 +151,7 @@ namespace PDF_Merge
         private System.Windows.Forms.Label lbl_fcount;
         private System.Windows.Forms.LinkLabel lnklbl_filecount;
         private System.Windows.Forms.Label lbl_Countt;
+        private System.Windows.Forms.ProgressBar progressBar1;
         #endregion
 
         #region Constructor
@@ -472,6 +471,31 @@ namespace PDF_Merge
             {
                 m_objLogFile.Error("Class Name: " + m_strclassName + "Function Name: " + m_strMethodName + ex);
             }
+        }
+        #endregion
+        #region Scanning window
+        /// <summary>
+        /// Note: Shows the scanning window while the files are checked
+        /// </summary>
+        public void ShowScanDialog()
+        {
+            scanning.Show();
+        }
+
+        /// <summary>
+        /// Note: Hides the scanning window once the files are checked
+        /// </summary>
+        public void HideScanDialog()
+        {
+            scanning.Hide();
+        }
+
+        /// <summary>
+        /// Note: Repaints the file grid
+        /// </summary>
+        public void RedrawGrid()
+        {
+            gv_Files.Refresh();
         }
         #endregion
         #region Get data source

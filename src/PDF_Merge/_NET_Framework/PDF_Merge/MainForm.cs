@@ -6,7 +6,6 @@ using log4net.Config;
 using System.Threading;
 using System.Reflection;
 using SysFramework.Tools;
-using SysStartUpHelper;
 
 namespace PDF_Merge
 {

@@ -1,66 +1,14 @@
 using System.Drawing;
-using SysFramework.Tools.SysButton;
-using SysFramework.Tools.SysPanel;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using SysFramework.Tools.SysTableLayout;
-using SysFramework.Tools.SysMenuStrip;
-using SysFramework.Tools.SysDataGridView;
 using System.ComponentModel;
 using System;
-using SysFramework.Tools.SysTextBox;
-using SysFramework.Tools.SysProgressBar;
 using System.Drawing.Imaging;
-using SysFramework.Tools.SysLabel;
-using SysFramework.Tools.SysComboBox;
 
 namespace PDF_Merge
 {
     public partial class Scan_Presenter : UserControl
     {
-        private System.Windows.Forms.ToolTip toolTip1;
-        private ToolTip tltp_bypage;
-        private Panel panel_browse;
-        private Label lbl_noteforselectedfile;
-        private RadioButton radioButton2;
-        private RadioButton radioButton1;
-        private SysButton btn_browse;
-        private SysFramework.Tools.SysTextBox.SysTextBox txt_destinationPath;
-        private GroupBox groupBox_split_advance_option;
-        private Label lbl_msg;
-        private Panel pnl_byMulpagerange_info;
-        private Panel Pnl_byRange_info;
-        private Panel Pnl_byMulpages_info;
-        private Panel Pnl_Bypage_info;
-        private TextBox txtSplitbyMultiplerange;
-        private TextBox txtSplitbyMultiplepage;
-        private RadioButton rdoSplitMultipleRange;
-        private RadioButton rdoSplitMultiplePage;
-        private TextBox txt_bysize;
-        private TextBox txt_splitbypage;
-        private TextBox txt_byrange;
-        private RadioButton radioButton_even;
-        private RadioButton radioButton_odd;
-        private RadioButton radioButton_bysize;
-        private RadioButton radioButton_eachpage;
-        private RadioButton radioButton_byrange;
-        private RadioButton radioButton_bypageno;
-        private GroupBox groupBox_advance_option_merge;
-        private LinkLabel linkLabel_More;
-        private Label label1;
-        private SysFramework.Tools.SysTextBox.SysTextBox systxt_MergeByRange;
-        private SysFramework.Tools.SysTextBox.SysTextBox txt_SplitMergedPDFBySize;
-        private CheckBox chk_Merge_PDF_By_Range;
-        private CheckBox chk_split_merged_PDF_by_Size;
-        private GroupBox groupBox_destination;
-        private SysPanel pnl_split_destination;
-        private Label label2;
-        private SysButton btn_split_destination;
-        private SysFramework.Tools.SysTextBox.SysTextBox txt_split_destination;
-        private CheckBox chk_skipattachment;
-        private SysPanel pnl_lableCount;
-        private Label lbl_percentage;
-        private Label label4;
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -104,6 +52,7 @@ namespace PDF_Merge
             this.btn_Remove = new SysFramework.Tools.SysButton.SysButton();
             this.btn_addFiles = new SysFramework.Tools.SysButton.SysButton();
             this.btn_addFolders = new SysFramework.Tools.SysButton.SysButton();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
             this.groupBox_merge_split_option = new System.Windows.Forms.GroupBox();
             this.sysLabel4 = new SysFramework.Tools.SysLabel.SysLabel();
             this.chk_skipattachment = new System.Windows.Forms.CheckBox();
@@ -578,6 +527,7 @@ namespace PDF_Merge
             this.pnl_addButtons.Controls.Add(this.btn_Remove);
             this.pnl_addButtons.Controls.Add(this.btn_addFiles);
             this.pnl_addButtons.Controls.Add(this.btn_addFolders);
+            this.pnl_addButtons.Controls.Add(this.progressBar1);
             this.pnl_addButtons.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnl_addButtons.DoubleBuffer = false;
             this.pnl_addButtons.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -679,6 +629,13 @@ namespace PDF_Merge
             this.toolTip1.SetToolTip(this.btn_addFolders, "Alt + D");
             this.btn_addFolders.UseVisualStyleBackColor = false;
             this.btn_addFolders.Click += new System.EventHandler(this.btn_addFolders_Click);
+            // 
+            // progressBar1
+            // 
+            this.progressBar1.Location = new System.Drawing.Point(29, 290);
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new System.Drawing.Size(106, 20);
+            this.progressBar1.TabIndex = 6;
             // 
             // groupBox_merge_split_option
             // 
