@@ -45,7 +45,7 @@ namespace SysFramework.Tools
         public static DialogResult ShowAlert(string p_strTitle, string p_strMessage, Choice p_enmChoice, IconType p_enmIcon)
         {
             Form objOwner = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
-            if (objOwner != null && !objOwner.IsDisposed && objOwner.InvokeRequired)
+            if (objOwner != null && objOwner.IsHandleCreated && objOwner.InvokeRequired)
             {
                 return (DialogResult)objOwner.Invoke(new Func<DialogResult>(() => ShowAlert(p_strTitle, p_strMessage, p_enmChoice, p_enmIcon)));
             }

@@ -32,6 +32,7 @@ namespace PDF_Merge.Tests
             MainForm objForm = Ui.Run(() => new MainForm("XYZ", "1"));
             Assert.Contains("Error occurs while license validation.", Ui.Alerts);
             Assert.Null(objForm.ScanPresenterObj);
+            Ui.Run(() => objForm.Dispose());
         }
     }
 }

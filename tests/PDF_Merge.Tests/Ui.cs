@@ -14,6 +14,8 @@ namespace PDF_Merge.Tests
     internal static class Ui
     {
         private static Control s_objPump;
+        private static readonly HashSet<Form> s_setAnswered = new HashSet<Form>();
+        private static readonly Dictionary<FieldInfo, object> s_dictCommonDefaults = typeof(Common).GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).ToDictionary(f => f, f => f.GetValue(null));
 
         /// <summary>Texts of the message boxes shown, in order</summary>
         public static readonly List<string> Alerts = new List<string>();
@@ -32,9 +34,6 @@ namespace PDF_Merge.Tests
             {
                 objPump = new Control();
                 IntPtr hndPump = objPump.Handle;
-                System.Windows.Forms.Timer objTimer = new System.Windows.Forms.Timer { Interval = 50 };
-                objTimer.Tick += (sender, e) => AnswerDialogs();
-                objTimer.Start();
                 objReady.Set();
                 Application.Run();
             });
@@ -43,6 +42,14 @@ namespace PDF_Merge.Tests
             objThread.Start();
             objReady.WaitOne();
             s_objPump = objPump;
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    Thread.Sleep(50);
+                    s_objPump.Invoke(new Action(AnswerDialogs));
+                }
+            }) { IsBackground = true }.Start();
         }
 
         public static void Run(Action p_fnAction)
@@ -83,41 +90,59 @@ namespace PDF_Merge.Tests
         {
             foreach (Form objForm in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!objForm.Visible || !objForm.Modal)
+                if (!objForm.Visible || !objForm.Modal || !s_setAnswered.Add(objForm))
                     continue;
                 if (objForm.GetType().Name == "MessageBoxForm")
                 {
-                    FieldInfo objText = objForm.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    Alerts.Add((string)objText.GetValue(objForm));
-                    List<DialogResult> lstOffered = GetButtons(objForm).Select(b => b.DialogResult).ToList();
-                    DialogResult enmAnswer = Answers.Count > 0 ? Answers.Dequeue() : lstOffered.Contains(DialogResult.Yes) ? DialogResult.Yes : DialogResult.OK;
-                    GetButtons(objForm).First(b => b.DialogResult == enmAnswer).PerformClick();
+                    Alerts.Add(Field<string>(objForm, "msgbox_text"));
+                    MessageBoxButtons enmButtons = Field<MessageBoxButtons>(objForm, "msgbox_buttons");
+                    DialogResult enmDefault = enmButtons == MessageBoxButtons.YesNo || enmButtons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
+                    objForm.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : enmDefault;
                 }
                 else if (OnDialog != null)
                 {
                     Action<Form> fnHandler = OnDialog;
                     OnDialog = null;
-                    fnHandler(objForm);
+                    try
+                    {
+                        fnHandler(objForm);
+                    }
+                    catch (Exception exc)
+                    {
+                        Alerts.Add("dialog handler failed: " + exc);
+                        objForm.DialogResult = DialogResult.Cancel;
+                    }
                 }
             }
         }
 
-        private static IEnumerable<Button> GetButtons(Control p_objParent)
+        /// <summary>The next file dialog gets these files typed into its file name box, then Open</summary>
+        public static void ChooseFiles(params string[] p_arrPaths)
         {
-            foreach (Control objChild in p_objParent.Controls)
+            OnDialog = objForm =>
             {
-                if (objChild is Button)
-                    yield return (Button)objChild;
-                foreach (Button objButton in GetButtons(objChild))
-                    yield return objButton;
-            }
+                object objDialog = Field<object>(objForm, "owner");
+                Field<ComboBox>(objDialog, "fileNameComboBox").Text = string.Join(" ", p_arrPaths.Select(p => "\"" + p + "\""));
+                Field<Button>(objDialog, "openSaveButton").PerformClick();
+            };
+        }
+
+        /// <summary>The next folder dialog gets this folder selected, then OK</summary>
+        public static void ChooseFolder(string p_strPath)
+        {
+            OnDialog = objForm =>
+            {
+                Field<FolderBrowserDialog>(objForm, "owner").SelectedPath = p_strPath;
+                objForm.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            };
         }
 
         /// <summary>Builds and shows the main window as Program.Main does, behind the licence check</summary>
         public static MainForm StartMainForm(string p_strLicType)
         {
             Reset();
-            Common.IsDemo = false;
+            foreach (KeyValuePair<FieldInfo, object> objDefault in s_dictCommonDefaults)
+                objDefault.Key.SetValue(null, objDefault.Value);
             return Run(() =>
             {
                 MainForm objForm = new MainForm(p_strLicType, "100");
@@ -129,7 +154,13 @@ namespace PDF_Merge.Tests
         /// <summary>Reads a private field of the program's objects</summary>
         public static T Field<T>(object p_objOwner, string p_strName)
         {
-            return (T)p_objOwner.GetType().GetField(p_strName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(p_objOwner);
+            for (Type objType = p_objOwner.GetType(); objType != null; objType = objType.BaseType)
+            {
+                FieldInfo objField = objType.GetField(p_strName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (objField != null)
+                    return (T)objField.GetValue(p_objOwner);
+            }
+            throw new MissingFieldException(p_objOwner.GetType().Name, p_strName);
         }
 
         /// <summary>Calls a private method of the program's objects</summary>

@@ -1587,7 +1587,7 @@ namespace PDF_Merge
             this.AutoSize = true;
             this.BackColor = System.Drawing.Color.White;
             this.Controls.Add(this.pnl_Main);
-            this.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.ForeColor = System.Drawing.SystemColors.ControlText;
             this.Margin = new System.Windows.Forms.Padding(0);
             this.Name = "Scan_Presenter";
             this.Size = new System.Drawing.Size(959, 569);
