@@ -860,7 +860,7 @@ namespace PDF_Merge
                     string[] files = Directory.GetFiles(m_AttachmentSavepath);
                     foreach (string item in files)
                     {
-                        PdfFileSpecification fileSpec = PdfFileSpecification.FileEmbedded(writer, item.ToString(), item.Substring(item.LastIndexOf('\\') + 1), null);
+                        PdfFileSpecification fileSpec = PdfFileSpecification.FileEmbedded(writer, item.ToString(), Path.GetFileName(item), null);
                         writer.AddFileAttachment(fileSpec);
                         fileSpec = null;
                     }
@@ -1197,7 +1197,7 @@ namespace PDF_Merge
                     string[] files = Directory.GetFiles(f_AttachmentSavepath);
                     foreach (string item in files)
                     {
-                        PdfFileSpecification fileSpec = PdfFileSpecification.FileEmbedded(f_pdfCopyProvider, item.ToString(), item.Substring(item.LastIndexOf('\\') + 1), null);
+                        PdfFileSpecification fileSpec = PdfFileSpecification.FileEmbedded(f_pdfCopyProvider, item.ToString(), Path.GetFileName(item), null);
                         f_pdfCopyProvider.AddFileAttachment(fileSpec);
                         fileSpec = null;
                     }
@@ -2696,6 +2696,21 @@ namespace PDF_Merge
 
                 }
 
+                #region to save attachments
+                if (Directory.Exists(m_AttachmentSavepath))
+                {
+                    string[] files = Directory.GetFiles(m_AttachmentSavepath);
+                    foreach (string item in files)
+                    {
+                        PdfFileSpecification fileSpec = PdfFileSpecification.FileEmbedded(writer, item.ToString(), Path.GetFileName(item), null);
+                        writer.AddFileAttachment(fileSpec);
+                        fileSpec = null;
+                    }
+
+
+                }
+                #endregion
+
                 try
                 {
                     doc.Close();
@@ -2718,21 +2733,6 @@ namespace PDF_Merge
                     objThread.printSelectedPreviewBates(p_strDestinationPath);
                 }
 
-
-                #region to save attachments
-                if (Directory.Exists(m_AttachmentSavepath))
-                {
-                    string[] files = Directory.GetFiles(m_AttachmentSavepath);
-                    foreach (string item in files)
-                    {
-                        PdfFileSpecification fileSpec = PdfFileSpecification.FileEmbedded(writer, item.ToString(), item.Substring(item.LastIndexOf('\\') + 1), null);
-                        writer.AddFileAttachment(fileSpec);
-                        fileSpec = null;
-                    }
-
-
-                }
-                #endregion
 
                 if (m_objDataTableMerge.Rows.Count == _rowCount)
                 {
@@ -3069,7 +3069,7 @@ namespace PDF_Merge
                                             }
                                         }
                                         filenameConvention = p_AttachmentSavepath + "\\" + filename;
-                                        string attachmentFolder = Path.GetFullPath(p_AttachmentSavepath).TrimEnd('\\') + "\\";
+                                        string attachmentFolder = Path.GetFullPath(p_AttachmentSavepath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
                                         if (string.IsNullOrEmpty(filename) || !Path.GetFullPath(filenameConvention).StartsWith(attachmentFolder, StringComparison.OrdinalIgnoreCase))
                                         {
                                             continue;

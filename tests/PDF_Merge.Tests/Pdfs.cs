@@ -11,14 +11,18 @@ namespace PDF_Merge.Tests
     /// </summary>
     internal static class Pdfs
     {
-        /// <summary>Writes a PDF whose page i says "NAME page i"; a password protects it with AES-128</summary>
-        public static string Make(string p_strPath, int p_intPages, string p_strPassword = null, string p_strAttachment = null)
+        private static readonly System.Random s_objRandom = new System.Random(7);
+
+        /// <summary>Writes a PDF whose page i says "NAME page i"; a password protects it with AES-128;
+        /// each page may also carry that many KB of random text, to make the file big</summary>
+        public static string Make(string p_strPath, int p_intPages, string p_strPassword = null, string p_strAttachment = null, int p_intPageKB = 0)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(p_strPath));
             using (FileStream objStream = new FileStream(p_strPath, FileMode.Create))
             {
                 Document objDocument = new Document();
                 PdfWriter objWriter = PdfWriter.GetInstance(objDocument, objStream);
+                objWriter.CompressionLevel = PdfStream.NO_COMPRESSION;
                 if (p_strPassword != null)
                     objWriter.SetEncryption(PdfWriter.ENCRYPTION_AES_128, p_strPassword, p_strPassword, PdfWriter.AllowPrinting);
                 objDocument.Open();
@@ -27,6 +31,16 @@ namespace PDF_Merge.Tests
                     if (i > 1)
                         objDocument.NewPage();
                     objDocument.Add(new Paragraph(Path.GetFileNameWithoutExtension(p_strPath) + " page " + i));
+                    if (p_intPageKB > 0)
+                    {
+                        byte[] arrNoise = new byte[p_intPageKB * 341];
+                        s_objRandom.NextBytes(arrNoise);
+                        PdfContentByte objContent = objWriter.DirectContent;
+                        objContent.BeginText();
+                        objContent.SetFontAndSize(BaseFont.CreateFont(BaseFont.HELVETICA, BaseFont.CP1252, false), 1);
+                        objContent.ShowText(System.BitConverter.ToString(arrNoise));
+                        objContent.EndText();
+                    }
                 }
                 if (p_strAttachment != null)
                     objWriter.AddFileAttachment(PdfFileSpecification.FileEmbedded(objWriter, p_strAttachment, p_strAttachment, Encoding.ASCII.GetBytes("attached to " + p_strPath)));

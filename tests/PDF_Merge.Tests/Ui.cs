@@ -15,6 +15,7 @@ namespace PDF_Merge.Tests
     {
         private static Control s_objPump;
         private static readonly HashSet<Form> s_setAnswered = new HashSet<Form>();
+        private static int s_intPending;
         private static readonly Dictionary<FieldInfo, object> s_dictCommonDefaults = typeof(Common).GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).ToDictionary(f => f, f => f.GetValue(null));
 
         /// <summary>Texts of the message boxes shown, in order</summary>
@@ -22,6 +23,9 @@ namespace PDF_Merge.Tests
 
         /// <summary>Answers to give to the next message boxes; when empty, Yes where offered, else OK</summary>
         public static readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+
+        /// <summary>Called with the text of each message box before it is answered</summary>
+        public static Action<string> OnAlert;
 
         /// <summary>Called with any other modal dialog that opens (a file, folder or password dialog)</summary>
         public static Action<Form> OnDialog;
@@ -47,7 +51,8 @@ namespace PDF_Merge.Tests
                 while (true)
                 {
                     Thread.Sleep(50);
-                    s_objPump.Invoke(new Action(AnswerDialogs));
+                    if (Interlocked.Exchange(ref s_intPending, 1) == 0)
+                        s_objPump.BeginInvoke(new Action(AnswerDialogs));
                 }
             }) { IsBackground = true }.Start();
         }
@@ -83,11 +88,12 @@ namespace PDF_Merge.Tests
         /// <summary>Forgets earlier alerts, answers and dialog handlers</summary>
         public static void Reset()
         {
-            Run(() => { Alerts.Clear(); Answers.Clear(); OnDialog = null; });
+            Run(() => { Alerts.Clear(); Answers.Clear(); OnDialog = null; OnAlert = null; });
         }
 
         private static void AnswerDialogs()
         {
+            s_intPending = 0;
             foreach (Form objForm in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!objForm.Visible || !objForm.Modal || !s_setAnswered.Add(objForm))
@@ -95,6 +101,7 @@ namespace PDF_Merge.Tests
                 if (objForm.GetType().Name == "MessageBoxForm")
                 {
                     Alerts.Add(Field<string>(objForm, "msgbox_text"));
+                    OnAlert?.Invoke(Alerts.Last());
                     MessageBoxButtons enmButtons = Field<MessageBoxButtons>(objForm, "msgbox_buttons");
                     DialogResult enmDefault = enmButtons == MessageBoxButtons.YesNo || enmButtons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
                     objForm.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : enmDefault;

@@ -293,7 +293,7 @@ namespace PDF_Merge
                 if (m_objDataTableMerge != null)
                 {
                     // Button Enable Disable
-                    btn_sysTableLayoutPanel.Visible = false;
+                    btn_sysTableLayoutPanel.Visible = true;
                     MergeCount_sysTableLayoutPanel.Visible = false;
                     pnl_close.Visible = true;
                     pb_sysTableLayoutPanel.Visible = false;
@@ -577,8 +577,10 @@ namespace PDF_Merge
             {
                 Common.stop = false;
                 Common.merge = false;
+                Common.RemoveAllbtnClicked = true;
                 m_objDataTable.Rows.Clear();
                 m_objDataTable.Columns.Clear();
+                Common.RemoveAllbtnClicked = false;
                 m_objDataTable.Constraints.Clear();
                 m_objPresenter.AddColumsInGridView();
                 f_progressflag = true;
@@ -755,7 +757,7 @@ namespace PDF_Merge
                             {
                                 reader1 = new PdfReader(txt_destinationPath.Text, new ASCIIEncoding().GetBytes(Common.ExistingPDFPass));
                             }
-                            catch (iTextSharp.text.exceptions.BadPasswordException)
+                            catch (iTextSharp.text.pdf.BadPasswordException)
                             {
                                 reader1 = null;
                             }
