@@ -145,14 +145,14 @@ namespace PDF_Merge.Tests
         }
 
         /// <summary>Builds and shows the main window as Program.Main does, behind the licence check</summary>
-        public static MainForm StartMainForm(string p_strLicType)
+        public static MainForm StartMainForm(string p_strLicType, string p_strActCode = "100")
         {
             Reset();
             foreach (KeyValuePair<FieldInfo, object> objDefault in s_dictCommonDefaults)
                 objDefault.Key.SetValue(null, objDefault.Value);
             return Run(() =>
             {
-                MainForm objForm = new MainForm(p_strLicType, "100");
+                MainForm objForm = new MainForm(p_strLicType, p_strActCode);
                 objForm.Show();
                 return objForm;
             });
