@@ -17,22 +17,10 @@ namespace PDF_Merge.Tests
             return p_objForm.ScanPresenterObj.gv_Files;
         }
 
-        private static void Click(MainForm p_objForm, string p_strControl)
-        {
-            object objControl = Ui.Field<object>(p_objForm.ScanPresenterObj, p_strControl);
-            Ui.Run(() =>
-            {
-                if (objControl is ToolStripItem)
-                    ((ToolStripItem)objControl).PerformClick();
-                else
-                    ((Button)objControl).PerformClick();
-            });
-        }
-
         private static void AddFolder(MainForm p_objForm, string p_strFolder)
         {
             Ui.ChooseFolder(p_strFolder);
-            Click(p_objForm, "btn_addFolders");
+            Ui.Click(p_objForm, "btn_addFolders");
             Ui.WaitFor(() => !Ui.Field<System.ComponentModel.BackgroundWorker>(p_objForm.ScanPresenterObj, "m_oWorker").IsBusy);
             Ui.Run(() => Application.DoEvents());
         }
@@ -52,7 +40,7 @@ namespace PDF_Merge.Tests
             try
             {
                 Ui.ChooseFiles(strOpen, strLocked);
-                Click(objForm, "btn_addFiles");
+                Ui.Click(objForm, "btn_addFiles");
 
                 Assert.Equal(new[] { strOpen, strLocked }, Listed(objForm));
                 Assert.Equal((int)(new FileInfo(strOpen).Length / 1024), Ui.Run(() => Grid(objForm).Rows[0].Cells[1].Value));
@@ -61,7 +49,7 @@ namespace PDF_Merge.Tests
                 Assert.True(Ui.Run(() => objForm.ScanPresenterObj.btn_Remove.Enabled && objForm.ScanPresenterObj.btn_removeall.Enabled));
 
                 Ui.ChooseFiles(strOpen);
-                Click(objForm, "addfiles_toolStripMenuItem");
+                Ui.Click(objForm, "addfiles_toolStripMenuItem");
                 Assert.Contains("The pdf file is already added in the list.", Ui.Alerts);
                 Assert.Equal(2, Listed(objForm).Length);
             }
@@ -93,7 +81,7 @@ namespace PDF_Merge.Tests
 
                 Ui.Reset();
                 Ui.ChooseFolder(strEmpty);
-                Click(objForm, "Addfolder_toolStripMenuItem");
+                Ui.Click(objForm, "Addfolder_toolStripMenuItem");
                 Ui.WaitFor(() => Ui.Alerts.Count > 0);
                 Assert.Equal(new[] { Common.EmptyFolder }, Ui.Alerts);
             }
@@ -114,13 +102,13 @@ namespace PDF_Merge.Tests
             try
             {
                 Ui.ChooseFiles(strFirst, strSecond, strThird);
-                Click(objForm, "btn_addFiles");
+                Ui.Click(objForm, "btn_addFiles");
                 Ui.Run(() => Grid(objForm).CurrentCell = Grid(objForm).Rows[1].Cells[0]);
-                Click(objForm, "btn_Remove");
+                Ui.Click(objForm, "btn_Remove");
                 Assert.Equal(new[] { strFirst, strThird }, Listed(objForm));
                 Assert.True(Ui.Run(() => objForm.ScanPresenterObj.btn_Remove.Enabled));
 
-                Click(objForm, "btn_removeall");
+                Ui.Click(objForm, "btn_removeall");
                 Assert.Empty(Listed(objForm));
                 Assert.False(Ui.Run(() => objForm.ScanPresenterObj.btn_Remove.Enabled || objForm.ScanPresenterObj.btn_removeall.Enabled));
             }
@@ -138,7 +126,7 @@ namespace PDF_Merge.Tests
             try
             {
                 Ui.ChooseFiles(strLocked);
-                Click(objForm, "btn_addFiles");
+                Ui.Click(objForm, "btn_addFiles");
                 DataGridViewCell objCell = Ui.Run(() => Grid(objForm).Rows[0].Cells[2]);
 
                 Ui.Run(() => { Grid(objForm).CurrentCell = objCell; Grid(objForm).BeginEdit(true); Grid(objForm).EditingControl.Text = "secret"; Grid(objForm).EndEdit(); });
@@ -161,7 +149,7 @@ namespace PDF_Merge.Tests
 
         private static void Next(MainForm p_objForm)
         {
-            Click(p_objForm, "btn_next");
+            Ui.Click(p_objForm, "btn_next");
             Ui.WaitFor(() => !Ui.Field<System.ComponentModel.BackgroundWorker>(p_objForm.ScanPresenterObj, "Process_BWorker").IsBusy);
             Ui.Run(() => Application.DoEvents());
         }
@@ -173,13 +161,13 @@ namespace PDF_Merge.Tests
             MainForm objForm = Ui.StartMainForm("DEMO");
             try
             {
-                Click(objForm, "btn_next");
+                Ui.Click(objForm, "btn_next");
                 Assert.Equal(new[] { "Please select atleast 1 pdf file to proceed." }, Ui.Alerts);
 
                 Ui.ChooseFiles(strOnly);
-                Click(objForm, "btn_addFiles");
+                Ui.Click(objForm, "btn_addFiles");
                 Ui.Run(() => Ui.Field<RadioButton>(objForm.ScanPresenterObj, "radioButton_merge").Checked = true);
-                Click(objForm, "btn_next");
+                Ui.Click(objForm, "btn_next");
                 Assert.Equal("Please select more than 1 pdf file to proceed.", Ui.Alerts.Last());
                 Assert.Equal("tabPage_AddPDF", SelectedTab(objForm));
             }
@@ -199,7 +187,7 @@ namespace PDF_Merge.Tests
             try
             {
                 Ui.ChooseFiles(strOpen, strLocked);
-                Click(objForm, "btn_addFiles");
+                Ui.Click(objForm, "btn_addFiles");
                 Ui.Run(() => Ui.Field<RadioButton>(objForm.ScanPresenterObj, "radioButton_merge").Checked = true);
 
                 Ui.Answers.Enqueue(DialogResult.No);

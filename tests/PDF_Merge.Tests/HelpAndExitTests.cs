@@ -16,12 +16,6 @@ namespace PDF_Merge.Tests
         /// <summary>pad.pcf where the program looks for it: beside PDF_Merge.exe</summary>
         private static readonly string PAD = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "pad.pcf");
 
-        private static void Click(MainForm p_objForm, string p_strItem)
-        {
-            ToolStripMenuItem objItem = Ui.Field<ToolStripMenuItem>(p_objForm.ScanPresenterObj, p_strItem);
-            Ui.Run(() => objItem.PerformClick());
-        }
-
         private static bool ReactivateEnabled(string p_strLicType, string p_strActCode)
         {
             MainForm objForm = Ui.StartMainForm(p_strLicType, p_strActCode);
@@ -41,16 +35,16 @@ namespace PDF_Merge.Tests
             MainForm objForm = Ui.StartMainForm("DEMO");
             try
             {
-                Click(objForm, "aboutus");
+                Ui.Click(objForm, "aboutus");
                 string strAbout = Assert.Single(Ui.Alerts);
                 Assert.Contains(Common.AppName, strAbout);
                 Assert.Contains(Common.APPVERSION, strAbout);
                 Assert.Contains(Common.website, strAbout);
                 Assert.Contains(DateTime.Now.Year.ToString(), strAbout);
 
-                Click(objForm, "buy");
-                Click(objForm, "website");
-                Click(objForm, "support");
+                Ui.Click(objForm, "buy");
+                Ui.Click(objForm, "website");
+                Ui.Click(objForm, "support");
                 Assert.Single(Ui.Alerts);
                 Assert.True(Ui.Run(() => objForm.Visible));
             }
@@ -70,10 +64,10 @@ namespace PDF_Merge.Tests
                 try
                 {
                     Ui.Answers.Enqueue(DialogResult.No);
-                    Click(objForm, "reActivateLicenseToolStripMenuItem");
+                    Ui.Click(objForm, "reActivateLicenseToolStripMenuItem");
                     Assert.True(File.Exists(PAD));
 
-                    Click(objForm, "reActivateLicenseToolStripMenuItem");
+                    Ui.Click(objForm, "reActivateLicenseToolStripMenuItem");
                     Assert.False(File.Exists(PAD));
                     Assert.Equal(2, Ui.Alerts.Count(a => a == "Do you want to activate the product using new activation key?"));
                 }
@@ -112,11 +106,11 @@ namespace PDF_Merge.Tests
             try
             {
                 Ui.Answers.Enqueue(DialogResult.No);
-                Click(objForm, "exit_toolStripMenuItem");
+                Ui.Click(objForm, "exit_toolStripMenuItem");
                 Assert.Equal(new[] { Common.Camcel_Previous }, Ui.Alerts);
                 Assert.True(Ui.Run(() => objForm.Visible));
 
-                Click(objForm, "exit_toolStripMenuItem");
+                Ui.Click(objForm, "exit_toolStripMenuItem");
                 Assert.Equal(2, Ui.Alerts.Count);
                 Assert.False(Ui.Run(() => objForm.Visible));
             }

@@ -14,12 +14,6 @@ namespace PDF_Merge.Tests
     {
         private const string OUTPUT = "Fendevo PDF Split_And_Merge";
 
-        private static void Click(MainForm p_objForm, string p_strControl)
-        {
-            Button objButton = Ui.Field<Button>(p_objForm.ScanPresenterObj, p_strControl);
-            Ui.Run(() => objButton.PerformClick());
-        }
-
         private static T Control<T>(MainForm p_objForm, string p_strControl)
         {
             return Ui.Field<T>(p_objForm.ScanPresenterObj, p_strControl);
@@ -30,10 +24,10 @@ namespace PDF_Merge.Tests
         {
             MainForm objForm = Ui.StartMainForm(p_strLicType);
             Ui.ChooseFiles(p_arrFiles);
-            Click(objForm, "btn_addFiles");
+            Ui.Click(objForm, "btn_addFiles");
             if (p_blnMerge)
                 Ui.Run(() => Control<RadioButton>(objForm, "radioButton_merge").Checked = true);
-            Click(objForm, "btn_next");
+            Ui.Click(objForm, "btn_next");
             Ui.WaitFor(() => !Control<BackgroundWorker>(objForm, "Process_BWorker").IsBusy);
             Ui.Run(() =>
             {
@@ -218,7 +212,7 @@ namespace PDF_Merge.Tests
             {
                 Ui.Run(() => Control<RadioButton>(objForm, "radioButton2").Checked = true);
                 Ui.ChooseFiles(strExisting);
-                Click(objForm, "btn_browse");
+                Ui.Click(objForm, "btn_browse");
                 Assert.Equal(strExisting, Ui.Run(() => objForm.ScanPresenterObj.txt_destinationPath.Text));
 
                 Ui.OnDialog = objDialog =>
@@ -324,23 +318,23 @@ namespace PDF_Merge.Tests
             {
                 RunToEnd(objForm);
                 Ui.Answers.Enqueue(DialogResult.No);
-                Click(objForm, "btn_back");
+                Ui.Click(objForm, "btn_back");
                 Assert.Equal("tabPage_Summery", Ui.Run(() => Control<TabControl>(objForm, "tabControl_split_merge").SelectedTab.Name));
 
-                Click(objForm, "btn_back");
+                Ui.Click(objForm, "btn_back");
                 Assert.Equal("tabPage_AddPDF", Ui.Run(() => Control<TabControl>(objForm, "tabControl_split_merge").SelectedTab.Name));
                 Assert.Equal(0, Ui.Run(() => objForm.ScanPresenterObj.gv_Files.Rows.Count));
 
                 Ui.ChooseFiles(strSecond, strFirst);
-                Click(objForm, "btn_addFiles");
-                Click(objForm, "btn_next");
+                Ui.Click(objForm, "btn_addFiles");
+                Ui.Click(objForm, "btn_next");
                 Ui.WaitFor(() => !Control<BackgroundWorker>(objForm, "Process_BWorker").IsBusy);
                 Ui.Run(() => { Application.DoEvents(); objForm.ScanPresenterObj.txt_destinationPath.Text = strFolder; });
                 RunToEnd(objForm);
                 Assert.Equal(new[] { "second page 1", "first page 1" }, Pages(Path.Combine(strFolder, OUTPUT + "(1)", "Merge.pdf")));
 
                 Ui.Answers.Enqueue(DialogResult.Yes);
-                Click(objForm, "btn_close");
+                Ui.Click(objForm, "btn_close");
                 Assert.True(objForm.IsDisposed);
             }
             finally

@@ -73,11 +73,11 @@ namespace PDF_Merge.Tests
             s_objPump.BeginInvoke(p_fnAction);
         }
 
-        /// <summary>Waits until the condition, read on the UI thread, holds</summary>
+        /// <summary>Waits until the condition, read on the UI thread, holds and no dialog is open any more</summary>
         public static void WaitFor(Func<bool> p_fnCondition, int p_intSeconds = 60)
         {
             DateTime dtEnd = DateTime.Now.AddSeconds(p_intSeconds);
-            while (!Run(p_fnCondition))
+            while (!Run(() => p_fnCondition() && !Application.OpenForms.Cast<Form>().Any(f => f.Visible && f.Modal)))
             {
                 if (DateTime.Now > dtEnd)
                     throw new TimeoutException("Condition not met; alerts: " + string.Join(" | ", Alerts));
@@ -155,6 +155,19 @@ namespace PDF_Merge.Tests
                 MainForm objForm = new MainForm(p_strLicType, p_strActCode);
                 objForm.Show();
                 return objForm;
+            });
+        }
+
+        /// <summary>Clicks a button or menu item of the main window's Scan_Presenter, as a user does</summary>
+        public static void Click(MainForm p_objForm, string p_strControl)
+        {
+            object objControl = Field<object>(p_objForm.ScanPresenterObj, p_strControl);
+            Run(() =>
+            {
+                if (objControl is ToolStripItem)
+                    ((ToolStripItem)objControl).PerformClick();
+                else
+                    ((Button)objControl).PerformClick();
             });
         }
 
