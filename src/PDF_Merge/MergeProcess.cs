@@ -2697,18 +2697,7 @@ namespace PDF_Merge
                 }
 
                 #region to save attachments
-                if (Directory.Exists(m_AttachmentSavepath))
-                {
-                    string[] files = Directory.GetFiles(m_AttachmentSavepath);
-                    foreach (string item in files)
-                    {
-                        PdfFileSpecification fileSpec = PdfFileSpecification.FileEmbedded(writer, item.ToString(), Path.GetFileName(item), null);
-                        writer.AddFileAttachment(fileSpec);
-                        fileSpec = null;
-                    }
-
-
-                }
+                writeAttachment(m_AttachmentSavepath, ref writer);
                 #endregion
 
                 try
