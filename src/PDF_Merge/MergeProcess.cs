@@ -119,11 +119,6 @@ namespace PDF_Merge
                             m_objScanPresenter.Progress(_rowsCount, this.m_objDataTableMerge, _fileCount);
                             m_objScanPresenter.StopProcessProgressBar(i);
                             Common.StoppedProcess = false;
-                            break;
-
-                        }
-                        else
-                        {
                             if (SysUtil.ShowAlert(Common.COMPANY + " " + Common.ProductName, Common.split, Choice.OK, IconType.Confirmation) == DialogResult.OK)
                             {
                                 if (Directory.Exists(m_AttachmentSavepath))
@@ -131,6 +126,7 @@ namespace PDF_Merge
                                     Directory.Delete(m_AttachmentSavepath, true);
                                 }
                             }
+                            break;
 
                         }
                     }
@@ -205,6 +201,8 @@ namespace PDF_Merge
 
                     if (!Common.IsSkipAttachment)
                         GetAttachments(lstpdf[i], m_AttachmentSavepath, i);
+                    // a one-page file has no even page: no output is written for it
+                    if (reader.NumberOfPages > 1)
                     try
                     {
                         string newFile = string.Empty;
@@ -241,7 +239,7 @@ namespace PDF_Merge
                         m_objLogFile.Error("Class Name : " + ClassName + "Function Name : splitMergePDFBySize()" + ex);
                     }
 
-                    if ((doc != null) || (writer != null))
+                    if (reader.NumberOfPages > 1 && ((doc != null) || (writer != null)))
                     {
                         doc.Close();
                         writer.Close();
@@ -999,7 +997,7 @@ namespace PDF_Merge
                     if (Common.IsSplitbyPageRange)
                     {
                         PageNo = Common.ByPageRange.Split(',');
-                        PageNo = PageNo.Where(x => x != null && x != string.Empty).ToArray();
+                        PageNo = PageNo.Where(x => !string.IsNullOrWhiteSpace(x)).ToArray();
                     }
 
 
@@ -1339,6 +1337,8 @@ namespace PDF_Merge
                     }
 
                     _fileCount++;
+                    if (!Common.IsSkipAttachment)
+                        GetAttachments(lstpdf[i], m_AttachmentSavepath, i);
                     #region Split By Page No
                     if (Common.IsSplitbyPageNo)
                     {
@@ -1372,21 +1372,23 @@ namespace PDF_Merge
 
 
                                 string[] pageOnly = strPagenumber[pageVariable].Split(' ');
-                                p_strDestinationPath = createSplitDestination(p_destinationPath, Path.GetFileName(lstpdf[i]));
-
-                                doc = new iTextSharp.text.Document();
-                                fw = new FileStream(p_strDestinationPath, FileMode.Create);
-                                writer = new PdfCopy(doc, fw);
                                 int mergefirstpagenumber = int.Parse(strPagenumber[pageVariable].ToString());
 
                                 if (mergefirstpagenumber > reader.NumberOfPages || mergefirstpagenumber == 0)
                                 {
                                     continue;
                                 }
+                                p_strDestinationPath = createSplitDestination(p_destinationPath, Path.GetFileName(lstpdf[i]));
+
+                                doc = new iTextSharp.text.Document();
+                                fw = new FileStream(p_strDestinationPath, FileMode.Create);
+                                writer = new PdfCopy(doc, fw);
                                 doc.Open();
                                 page = writer.GetImportedPage(reader, mergefirstpagenumber);
 
                                 writer.AddPage(page);
+                                if (!Common.IsSkipAttachment)
+                                    writeAttachment(m_AttachmentSavepath, ref writer);
 
                                 doc.Close();
                                 if (Common.IsDemo)
@@ -1417,8 +1419,6 @@ namespace PDF_Merge
                     }
 
                     m_objLogFile.Error("-------- File End At : " + DateTime.Now.ToString() + "  ---------");
-                    if (!Common.IsSkipAttachment)
-                        GetAttachments(lstpdf[i], m_AttachmentSavepath, i);
 
                     m_objScanPresenter.Progress(_rowsCount, this.m_objDataTableMerge, _fileCount);
                     try
@@ -1534,7 +1534,7 @@ namespace PDF_Merge
                     if (Common.IsSplitbyMultiplePageNo)
                     {
                         PageNo = Common.ByMultiplePageNo.Split(',');
-                        PageNo = PageNo.Where(x => x != null && x != string.Empty).ToArray();
+                        PageNo = PageNo.Where(x => !string.IsNullOrWhiteSpace(x)).ToArray();
                     }
                     if (PageNo.Length > 1)
                     {
@@ -1789,7 +1789,7 @@ namespace PDF_Merge
                     if (Common.IsSplitbyMultiplePageRange)
                     {
                         PageNoByRange = Common.ByMultiplePageRange.Split(',');
-                        PageNoByRange = PageNoByRange.Where(x => x != null && x != string.Empty).ToArray();
+                        PageNoByRange = PageNoByRange.Where(x => !string.IsNullOrWhiteSpace(x)).ToArray();
                     }
 
                     if (PageNoByRange.Length > 1)
@@ -2494,13 +2494,14 @@ namespace PDF_Merge
                 catch (Exception ex)
                 {
                     m_objLogFile.Error("Merge Into existing region" + " Function Name" + strFuncName + ex);
+                    fw.Close();
                     return;
                 }
 
                 if (Common.IsMergePDFByRange)
                 {
                     mergeByRange = Common.SplitByRange.Split(',');
-                    mergeByRange = mergeByRange.Where(x => x != null && x != string.Empty).ToArray();
+                    mergeByRange = mergeByRange.Where(x => !string.IsNullOrWhiteSpace(x)).ToArray();
                 }
                 for (Int32 i = 0; i < lstpdf.Count; i++)
                 {
@@ -2640,7 +2641,7 @@ namespace PDF_Merge
                                 {
                                     string[] strPages = mergeByRangeofPage[startPageIndex].Split('-');
                                     Int32 convFirstPage = Convert.ToInt16(strPages[0]);
-                                    Int32 convSecondPage = Convert.ToInt16(strPages[1]);
+                                    Int32 convSecondPage = Convert.ToInt16(strPages[strPages.Length - 1]);
 
                                     if (convFirstPage == 0)
                                     {
@@ -2848,7 +2849,7 @@ namespace PDF_Merge
                     }
                     else
                     {
-                        p_strDestinationPath += ".pdf";
+                        p_strDestinationPath += (i > 1 ? i.ToString() : "") + ".pdf";
                     }
 
 
@@ -3052,7 +3053,7 @@ namespace PDF_Merge
                                         System.IO.FileInfo[] files = directory.GetFiles();
                                         for (int k = 0; k < files.Length; k++)
                                         {
-                                            if (files[k].Equals(filename))
+                                            if (files[k].Name.Equals(filename))
                                             {
                                                 filename += k;
                                             }

@@ -99,6 +99,38 @@ namespace PDF_Merge.Tests
             }
         }
 
+        [Theory]
+        [InlineData("radioButton_bypageno", "txt_splitbypage", "1", "a/doc:2|b/doc:2", "doc.pdf.pdf|doc.pdf2.pdf", "doc page 1|doc page 1")]
+        [InlineData("radioButton_even", null, null, "one:1|two:2", "two.pdf", "two page 2")]
+        [InlineData("radioButton_byrange", "txt_byrange", "2-3, ", "one:3|two:3|three:3", "one.pdf|two.pdf|three.pdf", "one page 2,one page 3|two page 2,two page 3|three page 2,three page 3")]
+        public void SplitGoesOnPastSameNamesOnePageFilesAndAStraySeparator(string p_strOption, string p_strField, string p_strValue, string p_strInputs, string p_strFiles, string p_strPages)
+        {
+            string strFolder = Pdfs.NewFolder();
+            string[] arrInputs = p_strInputs.Split('|').Select(s => Pdfs.Make(Path.Combine(strFolder, "in", s.Split(':')[0] + ".pdf"), int.Parse(s.Split(':')[1]))).ToArray();
+            MainForm objForm = Prepare("FULL", false, strFolder, arrInputs);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Control<RadioButton>(objForm, p_strOption).Checked = true;
+                    if (p_strField != null)
+                        Control<TextBox>(objForm, p_strField).Text = p_strValue;
+                });
+                RunToEnd(objForm);
+
+                string[] arrFiles = p_strFiles.Split('|');
+                string[] arrPages = p_strPages.Split('|');
+                for (int i = 0; i < arrFiles.Length; i++)
+                    Assert.Equal(arrPages[i].Split(','), Pages(Path.Combine(strFolder, OUTPUT, arrFiles[i])));
+                Assert.All(Statuses(objForm), s => Assert.Equal(Common.Completed, s));
+                Assert.Equal(new[] { Common.split }, Ui.Alerts);
+            }
+            finally
+            {
+                Close(objForm);
+            }
+        }
+
         [Fact]
         public void SplitTakesOneValuePerFileAndRefusesMissingOrMiscountedValues()
         {
@@ -142,6 +174,31 @@ namespace PDF_Merge.Tests
                 Assert.Equal(new[] { "first page 1", "first page 2", "second page 1", "second page 2" }, Pages(strMerged));
                 Assert.Equal(new[] { "first-note.txt", "second-note.txt" }, Pdfs.Attachments(strMerged).OrderBy(n => n));
                 Assert.False(Directory.Exists(Path.Combine(strFolder, OUTPUT, "Attachments")));
+            }
+            finally
+            {
+                Close(objForm);
+            }
+        }
+
+        [Fact]
+        public void MergeByRangeTakesALonePageAndKeepsAttachmentsOfTheSameName()
+        {
+            string strFolder = Pdfs.NewFolder();
+            string strFirst = Pdfs.Make(Path.Combine(strFolder, "in", "first.pdf"), 3, null, "note.txt");
+            string strSecond = Pdfs.Make(Path.Combine(strFolder, "in", "second.pdf"), 3, null, "note.txt");
+            MainForm objForm = Prepare("FULL", true, strFolder, strFirst, strSecond);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Control<CheckBox>(objForm, "chk_Merge_PDF_By_Range").Checked = true;
+                    Control<TextBox>(objForm, "systxt_MergeByRange").Text = "1-1,2";
+                });
+                RunToEnd(objForm);
+                string strMerged = Path.Combine(strFolder, OUTPUT, "Merge.pdf");
+                Assert.Equal(new[] { "first page 1", "second page 2" }, Pages(strMerged));
+                Assert.Equal(new[] { "note.txt", "note.txt0" }, Pdfs.Attachments(strMerged).OrderBy(n => n));
             }
             finally
             {
