@@ -199,9 +199,9 @@ namespace PDF_Merge
 
                     }
 
-                    if (!Common.IsSkipAttachment)
+                    // a one-page file has no even page: no output, and no attachments, are written for it
+                    if (!Common.IsSkipAttachment && reader.NumberOfPages > 1)
                         GetAttachments(lstpdf[i], m_AttachmentSavepath, i);
-                    // a one-page file has no even page: no output is written for it
                     if (reader.NumberOfPages > 1)
                     try
                     {
@@ -1337,8 +1337,6 @@ namespace PDF_Merge
                     }
 
                     _fileCount++;
-                    if (!Common.IsSkipAttachment)
-                        GetAttachments(lstpdf[i], m_AttachmentSavepath, i);
                     #region Split By Page No
                     if (Common.IsSplitbyPageNo)
                     {
@@ -1378,6 +1376,8 @@ namespace PDF_Merge
                                 {
                                     continue;
                                 }
+                                if (!Common.IsSkipAttachment)
+                                    GetAttachments(lstpdf[i], m_AttachmentSavepath, i);
                                 p_strDestinationPath = createSplitDestination(p_destinationPath, Path.GetFileName(lstpdf[i]));
 
                                 doc = new iTextSharp.text.Document();
