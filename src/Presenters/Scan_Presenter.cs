@@ -284,7 +284,7 @@ namespace PDF_Merge
             const string m_strMethodName = "Scan_Presenter_backgroundWorker_DoWork";
             try
             {
-                scanning.Hide();
+                this.BeginInvoke(new Action(HideScanDialog));
                 //progressbar in progress state
                 this.BeginInvoke(new Action(()=>progressBar1.Style = ProgressBarStyle.Marquee));
                 //display all files in gridview

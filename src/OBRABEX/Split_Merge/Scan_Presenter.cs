@@ -513,6 +513,7 @@ namespace PDF_Merge
                             {
                                 return;
                             }
+                            pdf_document = null;
                             pdf_document = new Aspose.Pdf.Document(dataRow.Cells[0].Value.ToString());
                         }
                         catch (Exception ex)
@@ -523,6 +524,7 @@ namespace PDF_Merge
                             Checkgrid++;
                             IsPasswordEmpty = true;
                         }
+                        pdf_document?.Dispose();
                     }
                 }
              
@@ -546,7 +548,7 @@ namespace PDF_Merge
                 this.BeginInvoke(new Action(HideScanDialog));
                 DialogResult result = DialogResult.None;
                 result = SysUtil.ShowAlert(Common.COMPANY + " " + Common.ProductName, "You did not enter the password for the protected PDF file(s). Please enter the password or skip the files to proceed", Choice.YES_NO_CANCEL, IconType.Warning);
-                if (result == DialogResult.No)
+                if (result != DialogResult.Yes)
                 {
                     f_progressflag = true;
                     tabControl_split_merge.SelectedTab = tabPage_AddPDF;

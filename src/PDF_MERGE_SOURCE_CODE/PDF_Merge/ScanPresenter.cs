@@ -132,6 +132,7 @@ namespace PDF_Merge
             try
             {
                 PdfReader reader = new PdfReader(p_pdfPath);
+                reader.Close();
                 return false;
             }
 
@@ -234,6 +235,7 @@ namespace PDF_Merge
                         }
                         else
                         {
+                            doc.Dispose();
                             doc = null;
                             prow.Cells[2].ReadOnly = true;
                         }
@@ -318,6 +320,7 @@ namespace PDF_Merge
                     }
                     else
                     {
+                        doc.Dispose();
                         doc = null;
                         prow.Cells[2].ReadOnly = true;
                     }

@@ -737,9 +737,11 @@ namespace PDF_Merge
                         if (reader.IsEncrypted())
                         {
                             SysUtil.ShowAlert(Common.COMPANY + " " + Common.ProductName, "Pleae provide healthy PDF file, Existing PDF file is Owner Password protected.", Choice.OKOnly, IconType.Warning);
+                            reader.Close();
                             reader = null;
                             return;
                         }
+                        reader.Close();
                         reader = null;
 
                     }
@@ -766,6 +768,7 @@ namespace PDF_Merge
                                 SysUtil.ShowAlert(Common.COMPANY + " " + Common.ProductName, "Please provide valid password for Existing PDF file.", Choice.OKOnly, IconType.Warning);
                                 return;
                             }
+                            reader1.Close();
                             reader1 = null;
                         }
                         else
