@@ -16,11 +16,12 @@ namespace PDF_Merge
         public static void CreateCSVfile(DataTable dtable, string strFilePath, bool append)
         {
             string m_strMethodName = "CreateCSVfile";
+            StreamWriter myWriter = null;
             try
             {
                 m_objLogFile = log4net.LogManager.GetLogger("ExportInCsv");
                 string m_strUnAuthorized;
-                StreamWriter myWriter = new StreamWriter(strFilePath, append);
+                myWriter = new StreamWriter(strFilePath, append);
                 //write the column names
                 int iColCount = dtable.Columns.Count;
 
@@ -43,6 +44,8 @@ namespace PDF_Merge
                         {
                             m_strUnAuthorized = drow[iRow].ToString();
                             m_strUnAuthorized = m_strUnAuthorized.Replace(",", "_");
+                            if (m_strUnAuthorized.IndexOfAny(new char[] { '"', '\r', '\n' }) >= 0)
+                                m_strUnAuthorized = "\"" + m_strUnAuthorized.Replace("\"", "\"\"") + "\"";
                             myWriter.Write(m_strUnAuthorized);
                         }
                         if (iRow < iColCount - 1)
@@ -52,11 +55,15 @@ namespace PDF_Merge
                     }
                     myWriter.Write(myWriter.NewLine);
                 }
-                myWriter.Close();
             }
             catch (Exception exx)
             {
                 m_objLogFile.Error("Function Name" + m_strMethodName + exx.ToString());
+            }
+            finally
+            {
+                if (myWriter != null)
+                    myWriter.Close();
             }
 
         }
