@@ -64,46 +64,18 @@ namespace PDF_Merge.Tests
         }
 
         [Theory]
-        [InlineData("radioButton_bypageno", "txt_splitbypage", "2", "doc.pdf.pdf", "doc page 2")]
-        [InlineData("rdoSplitMultiplePage", "txtSplitbyMultiplepage", "1 3", "doc.pdf1.pdf|doc.pdf2.pdf", "doc page 1|doc page 3")]
-        [InlineData("radioButton_byrange", "txt_byrange", "2-4", "doc.pdf", "doc page 2,doc page 3,doc page 4")]
-        [InlineData("rdoSplitMultipleRange", "txtSplitbyMultiplerange", "1-2 5-6", "doc.pdf", "doc page 1,doc page 2,doc page 5,doc page 6")]
-        [InlineData("radioButton_bysize", "txt_bysize", "1", "doc/doc_1.pdf", "doc page 1,doc page 2,doc page 3,doc page 4,doc page 5,doc page 6")]
-        [InlineData("radioButton_eachpage", null, null, "doc/doc_1.pdf|doc/doc_4.pdf|doc/doc_6.pdf", "doc page 1|doc page 4|doc page 6")]
-        [InlineData("radioButton_odd", null, null, "doc.pdf", "doc page 1,doc page 3,doc page 5")]
-        [InlineData("radioButton_even", null, null, "doc.pdf", "doc page 2,doc page 4,doc page 6")]
-        public void EachSplitWayTakesItsPages(string p_strOption, string p_strField, string p_strValue, string p_strFiles, string p_strPages)
-        {
-            string strFolder = Pdfs.NewFolder();
-            string strDoc = Pdfs.Make(Path.Combine(strFolder, "in", "doc.pdf"), 6);
-            MainForm objForm = Prepare("FULL", false, strFolder, strDoc);
-            try
-            {
-                Ui.Run(() =>
-                {
-                    Control<RadioButton>(objForm, p_strOption).Checked = true;
-                    if (p_strField != null)
-                        Control<TextBox>(objForm, p_strField).Text = p_strValue;
-                });
-                RunToEnd(objForm);
-
-                string[] arrFiles = p_strFiles.Split('|');
-                string[] arrPages = p_strPages.Split('|');
-                for (int i = 0; i < arrFiles.Length; i++)
-                    Assert.Equal(arrPages[i].Split(','), Pages(Path.Combine(strFolder, OUTPUT, arrFiles[i])));
-                Assert.Equal(new[] { Common.split }, Ui.Alerts);
-            }
-            finally
-            {
-                Close(objForm);
-            }
-        }
-
-        [Theory]
+        [InlineData("radioButton_bypageno", "txt_splitbypage", "2", "doc:6", "doc.pdf.pdf", "doc page 2")]
+        [InlineData("rdoSplitMultiplePage", "txtSplitbyMultiplepage", "1 3", "doc:6", "doc.pdf1.pdf|doc.pdf2.pdf", "doc page 1|doc page 3")]
+        [InlineData("radioButton_byrange", "txt_byrange", "2-4", "doc:6", "doc.pdf", "doc page 2,doc page 3,doc page 4")]
+        [InlineData("rdoSplitMultipleRange", "txtSplitbyMultiplerange", "1-2 5-6", "doc:6", "doc.pdf", "doc page 1,doc page 2,doc page 5,doc page 6")]
+        [InlineData("radioButton_bysize", "txt_bysize", "1", "doc:6", "doc/doc_1.pdf", "doc page 1,doc page 2,doc page 3,doc page 4,doc page 5,doc page 6")]
+        [InlineData("radioButton_eachpage", null, null, "doc:6", "doc/doc_1.pdf|doc/doc_4.pdf|doc/doc_6.pdf", "doc page 1|doc page 4|doc page 6")]
+        [InlineData("radioButton_odd", null, null, "doc:6", "doc.pdf", "doc page 1,doc page 3,doc page 5")]
+        [InlineData("radioButton_even", null, null, "doc:6", "doc.pdf", "doc page 2,doc page 4,doc page 6")]
         [InlineData("radioButton_bypageno", "txt_splitbypage", "1", "a/doc:2|b/doc:2", "doc.pdf.pdf|doc.pdf2.pdf", "doc page 1|doc page 1")]
         [InlineData("radioButton_even", null, null, "one:1|two:2", "two.pdf", "two page 2")]
         [InlineData("radioButton_byrange", "txt_byrange", "2-3, ", "one:3|two:3|three:3", "one.pdf|two.pdf|three.pdf", "one page 2,one page 3|two page 2,two page 3|three page 2,three page 3")]
-        public void SplitGoesOnPastSameNamesOnePageFilesAndAStraySeparator(string p_strOption, string p_strField, string p_strValue, string p_strInputs, string p_strFiles, string p_strPages)
+        public void EachSplitWayTakesItsPages(string p_strOption, string p_strField, string p_strValue, string p_strInputs, string p_strFiles, string p_strPages)
         {
             string strFolder = Pdfs.NewFolder();
             string[] arrInputs = p_strInputs.Split('|').Select(s => Pdfs.Make(Path.Combine(strFolder, "in", s.Split(':')[0] + ".pdf"), int.Parse(s.Split(':')[1]))).ToArray();
