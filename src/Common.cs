@@ -7,7 +7,7 @@ namespace PDF_Merge
     {
         public static KeyValueConfigurationCollection m_keyValueCollection = new KeyValueConfigurationCollection();
 
-        public static string COMPANY = COMPANY = "PrinoVex";
+        public static string COMPANY = "PrinoVex";
         public static string ProductName = "PDF Split and Merge";
         public static string INITIAL_ACTION = "PDF Merge";
         public static string APPTITLE = "PDF Split and Merge v5.0";

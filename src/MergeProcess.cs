@@ -131,8 +131,7 @@ namespace PDF_Merge
                         }
                     }
 
-                    bool flag = IsProtected(lstpdf[i]);
-                    if (flag)
+                    if (IsProtected(lstpdf[i]))
                     {
                         try
                         {
@@ -317,8 +316,7 @@ namespace PDF_Merge
                     }
 
 
-                    bool flag = IsProtected(lstpdf[i]);
-                    if (flag)
+                    if (IsProtected(lstpdf[i]))
                     {
                         try
                         {
@@ -505,8 +503,7 @@ namespace PDF_Merge
                     {
                     }
 
-                    bool flag = IsProtected(lstpdf[i]);
-                    if (flag)
+                    if (IsProtected(lstpdf[i]))
                     {
                         try
                         {
@@ -704,8 +701,7 @@ namespace PDF_Merge
                     }
 
 
-                    bool flag = IsProtected(lstpdf[i]);
-                    if (flag)
+                    if (IsProtected(lstpdf[i]))
                     {
                         try
                         {
@@ -931,8 +927,7 @@ namespace PDF_Merge
                     {
                     }
 
-                    bool flag = IsProtected(lstpdf[i]);
-                    if (flag)
+                    if (IsProtected(lstpdf[i]))
                     {
                         try
                         {
@@ -1137,8 +1132,7 @@ namespace PDF_Merge
                     if (convFirstPage > convSecondPage)
                     {
                         int temp = convFirstPage;
-                        int temp2 = convSecondPage;
-                        convFirstPage = temp2;
+                        convFirstPage = convSecondPage;
                         convSecondPage = temp;
                     }
                     for (int pageCount = convFirstPage; pageCount <= convSecondPage; pageCount++)
@@ -1250,10 +1244,9 @@ namespace PDF_Merge
                     }
 
                     FileStream fw = null;
-                    bool f_flag = IsProtected(lstpdf[i]);
 
 
-                    if (f_flag)
+                    if (IsProtected(lstpdf[i]))
                     {
                         try
                         {
@@ -1486,9 +1479,8 @@ namespace PDF_Merge
                     }
 
                     FileStream fw = null;
-                    bool f_flag = IsProtected(lstpdf[i]);
 
-                    if (f_flag)
+                    if (IsProtected(lstpdf[i]))
                     {
                         try
                         {
@@ -1723,8 +1715,7 @@ namespace PDF_Merge
                     {
                     }
 
-                    bool flag = IsProtected(lstpdf[i]);
-                    if (flag)
+                    if (IsProtected(lstpdf[i]))
                     {
                         try
                         {
@@ -1915,8 +1906,7 @@ namespace PDF_Merge
                         if (convFirstPage > convSecondPage)
                         {
                             int temp = convFirstPage;
-                            int temp2 = convSecondPage;
-                            convFirstPage = temp2;
+                            convFirstPage = convSecondPage;
                             convSecondPage = temp;
                         }
                         for (int pageCount = convFirstPage; pageCount <= convSecondPage; pageCount++)
@@ -2038,8 +2028,7 @@ namespace PDF_Merge
                             if (m_objScanPresenter.chk_skip.Checked.Equals(true))
                             {
                                 string path = p_objDataTable.Rows[i].ItemArray[0].ToString();
-                                bool FlagRet = IsProtected(path);
-                                if (!FlagRet)
+                                if (!IsProtected(path))
                                 {
                                     DataRow objNewRow = m_objDataTableMerge.NewRow();
                                     objNewRow[0] = p_objDataTable.Rows[i].ItemArray[0];
@@ -2066,8 +2055,7 @@ namespace PDF_Merge
                             if (m_objScanPresenter.chk_skip.Checked.Equals(true))
                             {
                                 string path = p_objDataTable.Rows[i].ItemArray[0].ToString();
-                                bool FlagRet = IsProtected(path);
-                                if (!FlagRet)
+                                if (!IsProtected(path))
                                 {
                                     DataRow objNewRow = m_objDataTableMerge.NewRow();
                                     objNewRow[0] = p_objDataTable.Rows[i].ItemArray[0];
@@ -2094,8 +2082,7 @@ namespace PDF_Merge
                         if (m_objScanPresenter.chk_skip.Checked.Equals(true))
                         {
                             string path = p_objDataTable.Rows[i].ItemArray[0].ToString();
-                            bool FlagRet = IsProtected(path);
-                            if (!FlagRet)
+                            if (!IsProtected(path))
                             {
                                 DataRow objNewRow = m_objDataTableMerge.NewRow();
                                 objNewRow[0] = p_objDataTable.Rows[i].ItemArray[0];
@@ -2393,7 +2380,6 @@ namespace PDF_Merge
             string p_strDestinationPath = null;
             int _fileCount = 0;
             string strFuncName = "MergePdf";
-            bool flag = false;
             List<string> lstpdf = new List<string>();
             m_objMergeProcessPresenter.ClearProgressBar();
             try
@@ -2468,8 +2454,7 @@ namespace PDF_Merge
                 {
                     if (Common.IsMergeIntoExisting)
                     {
-                        flag = IsProtected(Common.MergeIntoExistingPath);
-                        if (flag)
+                        if (IsProtected(Common.MergeIntoExistingPath))
                         {
                             string strPassword = Common.ExistingPDFPass;
                             reader = new PdfReader(Common.MergeIntoExistingPath, new ASCIIEncoding().GetBytes(strPassword));
@@ -2562,8 +2547,7 @@ namespace PDF_Merge
 
                     }
 
-                    bool f_flag = IsProtected(lstpdf[i]);
-                    if (f_flag)
+                    if (IsProtected(lstpdf[i]))
                     {
                         try
                         {
@@ -2613,8 +2597,7 @@ namespace PDF_Merge
 
                     if (!Common.IsSkipAttachment)
                         GetAttachments(lstpdf[i], m_AttachmentSavepath, i);
-                    string[] mergeByRangeofPage = new string[0];
-                    mergeByRangeofPage = null;
+                    string[] mergeByRangeofPage = null;
                     if (i <= mergeByRange.Length)
                     {
                         if (mergeByRange.Length != 0)
@@ -2654,8 +2637,7 @@ namespace PDF_Merge
                                     if (convFirstPage > convSecondPage)
                                     {
                                         int temp = convFirstPage;
-                                        int temp2 = convSecondPage;
-                                        convFirstPage = temp2;
+                                        convFirstPage = convSecondPage;
                                         convSecondPage = temp;
                                     }
                                     if (currentpageCount <= convSecondPage && currentpageCount >= convFirstPage)
@@ -2888,9 +2870,8 @@ namespace PDF_Merge
             try
             {
                 PdfImportedPage page;
-                bool f_flag = IsProtected(p_outputPdfPath);
 
-                if (f_flag)
+                if (IsProtected(p_outputPdfPath))
                 {
                     try
                     {
@@ -2997,8 +2978,7 @@ namespace PDF_Merge
             string filename = "";
             string filenameConvention = "";
             PrStream prstream = null;
-            bool Rertflag = IsProtected(p_strSourcepath);
-            if (Rertflag)
+            if (IsProtected(p_strSourcepath))
             {
                 string strPassword = string.Empty;
                 if (p_flag)
@@ -3048,7 +3028,7 @@ namespace PDF_Merge
                                         filenameConvention = "";
                                         filename = "";
 
-                                        filename = Path.GetFileName(((PdfString)filedesc.GetAsString(key)).ToString());
+                                        filename = Path.GetFileName(filedesc.GetAsString(key).ToString());
                                         DirectoryInfo directory = new DirectoryInfo(p_AttachmentSavepath);
                                         System.IO.FileInfo[] files = directory.GetFiles();
                                         for (int k = 0; k < files.Length; k++)

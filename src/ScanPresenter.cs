@@ -45,11 +45,6 @@ namespace PDF_Merge
         public ScanPresenter(Scan_Presenter p_objScanPresenter)
         {
 
-            m_objScanPresenter = null;
-            m_objDataTable = null;
-            m_objDataColumn = null;
-            f_lstFileName = null;
-            m_filePath = null;
             m_objScanPresenter = p_objScanPresenter;
             m_objDataTable = new DataTable();
             AddColumsInGridView();
@@ -351,7 +346,7 @@ namespace PDF_Merge
                 foreach (var strFilePath in m_filePath)
                 {
                     
-                    FileInfo objFileInfo = new FileInfo(@strFilePath);
+                    FileInfo objFileInfo = new FileInfo(strFilePath);
                     if (m_objDataTable.Rows.Count != 0)
                     {
                         Add = checkFileAlreadyAdded(objFileInfo.FullName);

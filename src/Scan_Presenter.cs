@@ -211,11 +211,11 @@ namespace PDF_Merge
             string m_strMethodName = "ProccessProgessBar";
             try
             {
-                ((ProgressBar)this.pb_progressBar).Maximum = 100;
-                ((ProgressBar)this.pb_progressBar).Minimum = 0;
+                this.pb_progressBar.Maximum = 100;
+                this.pb_progressBar.Minimum = 0;
                 //Gets the total number in percentage line(0-100%)
                 int iCount = p_fileCount * 100 / m_objDataTableMerge.Rows.Count;
-                ((ProgressBar)this.pb_progressBar).Value = iCount;
+                this.pb_progressBar.Value = iCount;
             }
             catch (Exception ex)
             {
