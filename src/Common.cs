@@ -14,7 +14,7 @@ namespace PDF_Merge
         public static string AppName = "PrinoVex PDF Split and Merge";
         public static string AboutUS = "PDF Split and Merge";
         public static string APPVERSION = "v5.0.0.0";
-        public static string Camcel_Previous = "Are you sure you want to close the application?";
+        public static string CloseApplication = "Are you sure you want to close the application?";
         public static string Reportclose = "Are you sure you would like to cancel Split and Merge Report.";
         public static string website = "http://www.vendor.example/pdf-split-merge.html";
 

@@ -20,7 +20,7 @@ namespace PDF_Merge
             try
             {
                 m_objLogFile = log4net.LogManager.GetLogger("ExportInCsv");
-                string m_strUnAuthorized;
+                string m_strCellValue;
                 myWriter = new StreamWriter(strFilePath, append);
                 //write the column names
                 int iColCount = dtable.Columns.Count;
@@ -42,11 +42,11 @@ namespace PDF_Merge
                     {
                         if (!Convert.IsDBNull(drow[iRow]))
                         {
-                            m_strUnAuthorized = drow[iRow].ToString();
-                            m_strUnAuthorized = m_strUnAuthorized.Replace(",", "_");
-                            if (m_strUnAuthorized.IndexOfAny(new char[] { '"', '\r', '\n' }) >= 0)
-                                m_strUnAuthorized = "\"" + m_strUnAuthorized.Replace("\"", "\"\"") + "\"";
-                            myWriter.Write(m_strUnAuthorized);
+                            m_strCellValue = drow[iRow].ToString();
+                            m_strCellValue = m_strCellValue.Replace(",", "_");
+                            if (m_strCellValue.IndexOfAny(new char[] { '"', '\r', '\n' }) >= 0)
+                                m_strCellValue = "\"" + m_strCellValue.Replace("\"", "\"\"") + "\"";
+                            myWriter.Write(m_strCellValue);
                         }
                         if (iRow < iColCount - 1)
                         {

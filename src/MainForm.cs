@@ -128,7 +128,7 @@ namespace PDF_Merge
             string functionName = "MainForm_FormClosing_1";
             try
             {
-                if (SysUtil.ShowAlert(Common.COMPANY + " " + Common.ProductName, Common.Camcel_Previous, Choice.YesNo, IconType.Question) == System.Windows.Forms.DialogResult.No)
+                if (SysUtil.ShowAlert(Common.COMPANY + " " + Common.ProductName, Common.CloseApplication, Choice.YesNo, IconType.Question) == System.Windows.Forms.DialogResult.No)
                 {
                     e.Cancel = true;
                     return;

@@ -87,7 +87,7 @@ namespace PDF_Merge
             m_objMergeProcessPresenter.ClearProgressBar();
             try
             {
-                PDFITextSharp objThread = new PDFITextSharp();
+                PDFITextSharp objPDFITextSharp = new PDFITextSharp();
 
                 lstpdf = getListOfPDF(p_destinationPath);
                 if (lstpdf.Count == 0)
@@ -261,7 +261,7 @@ namespace PDF_Merge
                 }
                 if (Common.IsDemo)
                 {
-                    objThread.writeWaterMarkToPDF(p_destinationPath);
+                    objPDFITextSharp.writeWaterMarkToPDF(p_destinationPath);
                 }
                 if (m_objDataTableMerge.Rows.Count == _rowsCount)
                 {
@@ -291,7 +291,7 @@ namespace PDF_Merge
             m_objMergeProcessPresenter.ClearProgressBar();
             try
             {
-                PDFITextSharp objThread = new PDFITextSharp();
+                PDFITextSharp objPDFITextSharp = new PDFITextSharp();
 
                 lstpdf = getListOfPDF(p_destinationPath);
                 if (lstpdf.Count == 0)
@@ -450,7 +450,7 @@ namespace PDF_Merge
                 }
                 if (Common.IsDemo)
                 {
-                    objThread.writeWaterMarkToPDF(p_destinationPath);
+                    objPDFITextSharp.writeWaterMarkToPDF(p_destinationPath);
                 }
                 if (m_objDataTableMerge.Rows.Count == _rowsCount)
                 {
@@ -480,7 +480,7 @@ namespace PDF_Merge
             m_objMergeProcessPresenter.ClearProgressBar();
             try
             {
-                PDFITextSharp objThread = new PDFITextSharp();
+                PDFITextSharp objPDFITextSharp = new PDFITextSharp();
 
                 lstpdf = getListOfPDF(p_destinationPath);
                 if (lstpdf.Count == 0)
@@ -647,7 +647,7 @@ namespace PDF_Merge
                 }
                 if (Common.IsDemo)
                 {
-                    objThread.writeWaterMarkToPDF(p_destinationPath);
+                    objPDFITextSharp.writeWaterMarkToPDF(p_destinationPath);
                 }
                 if (m_objDataTableMerge.Rows.Count == _rowsCount)
                 {
@@ -677,7 +677,7 @@ namespace PDF_Merge
             m_objMergeProcessPresenter.ClearProgressBar();
             try
             {
-                PDFITextSharp objThread = new PDFITextSharp();
+                PDFITextSharp objPDFITextSharp = new PDFITextSharp();
 
                 lstpdf = getListOfPDF(p_destinationPath);
                 if (lstpdf.Count == 0)
@@ -870,7 +870,7 @@ namespace PDF_Merge
 
                 if (Common.IsDemo)
                 {
-                    objThread.writeWaterMarkToPDF(p_destinationPath);
+                    objPDFITextSharp.writeWaterMarkToPDF(p_destinationPath);
                 }
                 if (m_objDataTableMerge.Rows.Count == _rowsCount)
                 {
@@ -903,7 +903,7 @@ namespace PDF_Merge
             m_objMergeProcessPresenter.ClearProgressBar();
             try
             {
-                PDFITextSharp objThread = new PDFITextSharp();
+                PDFITextSharp objPDFITextSharp = new PDFITextSharp();
 
                 lstpdf = getListOfPDF(p_destinationPath);
                 if (lstpdf.Count == 0)
@@ -1161,7 +1161,7 @@ namespace PDF_Merge
                 }
                 if (Common.IsDemo)
                 {
-                    objThread.writeWaterMarkToPDF(p_destinationPath);
+                    objPDFITextSharp.writeWaterMarkToPDF(p_destinationPath);
                 }
                 if (m_objDataTableMerge.Rows.Count == _rowsCount)
                 {
@@ -1219,7 +1219,7 @@ namespace PDF_Merge
             m_objMergeProcessPresenter.ClearProgressBar();
             try
             {
-                PDFITextSharp objThread = new PDFITextSharp();
+                PDFITextSharp objPDFITextSharp = new PDFITextSharp();
 
                 lstpdf = getListOfPDF(p_destinationPath);
                 if (lstpdf.Count == 0)
@@ -1386,7 +1386,7 @@ namespace PDF_Merge
                                 doc.Close();
                                 if (Common.IsDemo)
                                 {
-                                    objThread.writeWaterMarkToPDF(p_destinationPath);
+                                    objPDFITextSharp.writeWaterMarkToPDF(p_destinationPath);
                                 }
 
 
@@ -1454,7 +1454,7 @@ namespace PDF_Merge
             m_objMergeProcessPresenter.ClearProgressBar();
             try
             {
-                PDFITextSharp objThread = new PDFITextSharp();
+                PDFITextSharp objPDFITextSharp = new PDFITextSharp();
 
                 lstpdf = getListOfPDF(p_destinationPath);
                 if (lstpdf.Count == 0)
@@ -1621,7 +1621,7 @@ namespace PDF_Merge
                                 doc.Close();
                                 if (Common.IsDemo)
                                 {
-                                    objThread.writeWaterMarkToPDF(p_destinationPath);
+                                    objPDFITextSharp.writeWaterMarkToPDF(p_destinationPath);
                                 }
 
 
@@ -1691,7 +1691,7 @@ namespace PDF_Merge
             m_objMergeProcessPresenter.ClearProgressBar();
             try
             {
-                PDFITextSharp objThread = new PDFITextSharp();
+                PDFITextSharp objPDFITextSharp = new PDFITextSharp();
 
                 lstpdf = getListOfPDF(p_destinationPath);
                 if (lstpdf.Count == 0)
@@ -1937,7 +1937,7 @@ namespace PDF_Merge
                     doc.Close();
                     if (Common.IsDemo)
                     {
-                        objThread.writeWaterMarkToPDF(p_destinationPath);
+                        objPDFITextSharp.writeWaterMarkToPDF(p_destinationPath);
                     }
 
 
@@ -2384,7 +2384,7 @@ namespace PDF_Merge
             m_objMergeProcessPresenter.ClearProgressBar();
             try
             {
-                PDFITextSharp objThread = new PDFITextSharp();
+                PDFITextSharp objPDFITextSharp = new PDFITextSharp();
                 Double space = 0.0, mergeFilelength = 0.0;
                 if (Common.IsDemo)
                 {
@@ -2532,7 +2532,7 @@ namespace PDF_Merge
 
                             if (Common.IsDemo)
                             {
-                                objThread.writeWaterMarkToPDF(p_destinationPath);
+                                objPDFITextSharp.writeWaterMarkToPDF(p_destinationPath);
                             }
                             m_objScanPresenter.StopProcessProgressBar(i);
                             if (SysUtil.ShowAlert(Common.COMPANY + " " + Common.ProductName, Common.Merge, Choice.OK, IconType.Confirmation) == DialogResult.OK)
@@ -2702,7 +2702,7 @@ namespace PDF_Merge
 
                 if (Common.IsDemo)
                 {
-                    objThread.printSelectedPreviewBates(p_strDestinationPath);
+                    objPDFITextSharp.printSelectedPreviewBates(p_strDestinationPath);
                 }
 
 
@@ -2721,7 +2721,7 @@ namespace PDF_Merge
                                     File.Move(p_strDestinationPath, Common.MergeIntoExistingPath);
                                     if (Common.IsDemo)
                                     {
-                                        objThread.writeWaterMarkToPDF(Common.MergeIntoExistingPath);
+                                        objPDFITextSharp.writeWaterMarkToPDF(Common.MergeIntoExistingPath);
                                     }
                                 }
                             }

@@ -39,7 +39,7 @@ namespace PDF_Merge
             string strLogErrMsg = "MeregeProcess_Presenter_btn_close_Click_1";
             try
             {
-                if (SysUtil.ShowAlert(Common.COMPANY + " " + Common.ProductName, Common.Camcel_Previous, Choice.Yes_No, IconType.Information) == DialogResult.Yes)
+                if (SysUtil.ShowAlert(Common.COMPANY + " " + Common.ProductName, Common.CloseApplication, Choice.Yes_No, IconType.Information) == DialogResult.Yes)
                 {
                     _mainForm.Dispose();
                 }

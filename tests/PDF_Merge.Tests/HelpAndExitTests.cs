@@ -107,7 +107,7 @@ namespace PDF_Merge.Tests
             {
                 Ui.Answers.Enqueue(DialogResult.No);
                 Ui.Click(objForm, "exit_toolStripMenuItem");
-                Assert.Equal(new[] { Common.Camcel_Previous }, Ui.Alerts);
+                Assert.Equal(new[] { Common.CloseApplication }, Ui.Alerts);
                 Assert.True(Ui.Run(() => objForm.Visible));
 
                 Ui.Click(objForm, "exit_toolStripMenuItem");
