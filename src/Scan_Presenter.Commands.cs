@@ -195,7 +195,7 @@ namespace PDF_Merge
                             SysFramework.Tools.Choice.OK, SysFramework.Tools.IconType.Warning) == DialogResult.OK)
                         {
                             f_progressflag = true;
-                            tabControl_split_merge.SelectedIndex = 2;
+                            tabControl_split_merge.SelectedTab = tabPage_Summery;
                             f_progressflag = false;
                             this._mainForm.ScanPresenterObj.Visible = true;
                             if (Common.IsMergeIntoExisting)
@@ -207,7 +207,7 @@ namespace PDF_Merge
                     else
                     {
                         f_progressflag = true;
-                        tabControl_split_merge.SelectedIndex = 2;
+                        tabControl_split_merge.SelectedTab = tabPage_Summery;
                         f_progressflag = false;
                         this._mainForm.ScanPresenterObj.Visible = true;
                         if(Common.IsMergeIntoExisting)
@@ -260,7 +260,7 @@ namespace PDF_Merge
 
                 ClearValues();
                 f_progressflag = true;
-                tabControl_split_merge.SelectedIndex = 0;
+                tabControl_split_merge.SelectedTab = tabPage_AddPDF;
                 addfiles_toolStripMenuItem.Enabled = true;
                 Addfolder_toolStripMenuItem.Enabled = true;
                 f_progressflag = false;
