@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using log4net;
-using log4net.Config;
 using System.Threading;
 using System.Reflection;
 using SysFramework.Tools;

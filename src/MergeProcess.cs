@@ -8,16 +8,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using iTextSharp.text.pdf;
 using ExportModule;
-using Image = iTextSharp.text.Image;
-using Rectangle = iTextSharp.text.Rectangle;
-using System.Drawing;
-using Color = System.Drawing.Color;
 using SysFramework.Tools;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
-using iTextSharp.text;
-using System.Data.Sql;
-using System.Data.OleDb;
 
 
 namespace PDF_Merge

@@ -3,8 +3,6 @@ using iTextSharp.text.pdf;
 using log4net;
 using System;
 using System.IO;
-using System.Linq;
-using System.Windows.Forms;
 
 namespace PDF_Merge
 {

@@ -9,7 +9,6 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Aspose.Pdf;
-using Rectangle = iTextSharp.text.Rectangle;
 
 namespace PDF_Merge
 {

@@ -1,13 +1,9 @@
 #region NameSpaces
 using System;
-using System.Data;
-using System.Drawing;
-using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using SysFramework.Tools;
 using System.Linq;
-using System.ComponentModel;
 #endregion
 
 namespace PDF_Merge

@@ -1,9 +1,5 @@
-using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using System.ComponentModel;
-using System;
-using System.Drawing.Imaging;
 
 namespace PDF_Merge
 {

@@ -2,19 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
-using System.Text;
 using System.Windows.Forms;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using System.Runtime.CompilerServices;
-using System.Security.Cryptography;
-using log4net;
 using SysFramework.Tools;
-using System.IO.Compression;
-using System.Security.Cryptography.X509Certificates;
-using System.Data.SqlClient;
-using Microsoft.SqlServer.Server;
-using Encoding = System.Text.Encoding;
 
 
 namespace PDF_Merge

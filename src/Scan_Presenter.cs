@@ -2,15 +2,12 @@ using System;
 using System.IO;
 using System.Text;
 using System.Data;
-using iTextSharp.text;
 using iTextSharp.text.pdf;
 using System.Reflection;
 using SYSLocalLibrary;
 using System.ComponentModel;
 using System.Windows.Forms;
 using log4net;
-using System.Security.Permissions;
-using System.Runtime.Remoting;
 using SysFramework.Tools;
 using System.Collections.Generic;
 namespace PDF_Merge

@@ -1,8 +1,5 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-using log4net;
 
 namespace PDF_Merge
 {
