@@ -3037,6 +3037,7 @@ namespace PDF_Merge
                                         }
                                         byte[] bytes = PdfReader.GetStreamBytes(prstream);
                                         System.IO.File.WriteAllBytes(filenameConvention, bytes);
+                                        break;
                                     }
                                 }
                                 catch (Exception ex)

@@ -14,8 +14,8 @@ namespace PDF_Merge.Tests
         private static readonly System.Random s_objRandom = new System.Random(7);
 
         /// <summary>Writes a PDF whose page i says "NAME page i"; a password protects it with AES-128;
-        /// each page may also carry that many KB of random text, to make the file big</summary>
-        public static string Make(string p_strPath, int p_intPages, string p_strPassword = null, string p_strAttachment = null, int p_intPageKB = 0)
+        /// each page may also carry that many KB of random text, to make the file big; the attachment may stand under /UF as well as /F, as most writers store it</summary>
+        public static string Make(string p_strPath, int p_intPages, string p_strPassword = null, string p_strAttachment = null, int p_intPageKB = 0, bool p_blnUnicodeKey = false)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(p_strPath));
             using (FileStream objStream = new FileStream(p_strPath, FileMode.Create))
@@ -43,7 +43,15 @@ namespace PDF_Merge.Tests
                     }
                 }
                 if (p_strAttachment != null)
-                    objWriter.AddFileAttachment(PdfFileSpecification.FileEmbedded(objWriter, p_strAttachment, p_strAttachment, Encoding.ASCII.GetBytes("attached to " + p_strPath)));
+                {
+                    PdfFileSpecification objSpec = PdfFileSpecification.FileEmbedded(objWriter, p_strAttachment, p_strAttachment, Encoding.ASCII.GetBytes("attached to " + p_strPath));
+                    if (p_blnUnicodeKey)
+                    {
+                        objSpec.Put(PdfName.Uf, new PdfString(p_strAttachment));
+                        objSpec.GetAsDict(PdfName.EF).Put(PdfName.Uf, objSpec.GetAsDict(PdfName.EF).Get(PdfName.F));
+                    }
+                    objWriter.AddFileAttachment(objSpec);
+                }
                 objDocument.Close();
             }
             return p_strPath;

@@ -136,7 +136,7 @@ namespace PDF_Merge.Tests
         public void MergeJoinsAllFilesInOrderWithTheirAttachments()
         {
             string strFolder = Pdfs.NewFolder();
-            string strFirst = Pdfs.Make(Path.Combine(strFolder, "in", "first.pdf"), 2, null, "first-note.txt");
+            string strFirst = Pdfs.Make(Path.Combine(strFolder, "in", "first.pdf"), 2, null, "first-note.txt", 0, true);
             string strSecond = Pdfs.Make(Path.Combine(strFolder, "in", "second.pdf"), 2, null, "second-note.txt");
             MainForm objForm = Prepare("FULL", true, strFolder, strFirst, strSecond);
             try
